@@ -27,14 +27,14 @@ namespace WebServiceInfoPage
             // 300 + 100 = 400 high.
             for (int i = 0; i < 10; i++)
             {
-                page UserControl1 = new page();
-                UserControl1.Width = width;
-                UserControl1.Height = height;
-                UserControl1.DataContext = dataObject;
-                Canvas.SetLeft(UserControl1, xAxis);
-                Canvas.SetTop(UserControl1, yAxis);
+                page copy = new page();
+                copy.Width = width;
+                copy.Height = height;
+                copy.DataContext = dataObject;
+                Canvas.SetLeft(copy, xAxis);
+                Canvas.SetTop(copy, yAxis);
 
-                canvas.Children.Add(UserControl1);
+                canvas.Children.Add(copy);
                 // Steps run after Add, so the first copy uses the starting values.
                 width = width + 10;
                 this.Height = this.Height + 10;
